@@ -4,6 +4,8 @@ using Syncfusion.Windows.Controls.Schedule;
 using Syncfusion.Windows.Controls.Primitives;
 using Syncfusion.Windows.Controls;
 
+[assembly: ProvideMetadata(typeof(Syncfusion.Schedule.WPF.VisualStudio.Design.Metadata))]
+
 namespace Syncfusion.Schedule.WPF.VisualStudio.Design
 {
     /// <summary>

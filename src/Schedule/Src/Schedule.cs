@@ -1,0 +1,74 @@
+/// <summary>
+/// The Schedule controls in Syncfusion.Windows.Controls.Schedule whose design-time metadata the design assembly provides, declared without their members.
+/// </summary>
+namespace Syncfusion.Windows.Controls.Schedule
+{
+    public class Schedule { }
+    public class MaxHeightPanel { }
+    public class ContentViewItemsControl { }
+    public class ScheduleAllDaysAppointmentItemsControl { }
+    public class ScheduleAllDaysAppointmentLayoutPanel { }
+    public class ScheduleAppointment { }
+    public class ScheduleAppointmentCollection { }
+    public class ScheduleAppointmentEditorControl { }
+    public class ScheduleAppointmentEventArgs { }
+    public class ScheduleAppointmentMapping { }
+    public class ScheduleAppointmentProxy { }
+    public class ScheduleAppointmentWrapper { }
+    public class ScheduleButton { }
+    public class ScheduleCalendarViewItemsControl { }
+    public class ScheduleCalendarViewModel { }
+    public class ScheduleDaysAppointmentLayoutItemsControl { }
+    public class ScheduleDaysAppointmentLayoutPanel { }
+    public class ScheduleDaysAppointmentViewControl { }
+    public class ScheduleDaysHeaderViewControl { }
+    public class ScheduleDaysHeaderViewItemsControl { }
+    public class ScheduleDaysView { }
+    public class ScheduleHeaderTitleBar { }
+    public class ScheduleHorizontalAppointmentLayoutItemsControl { }
+    public class ScheduleHorizontalAppointmentLayoutPanel { }
+    public class ScheduleHorizontalAppointmentViewControl { }
+    public class ScheduleHorizontalDaysHeaderViewControl { }
+    public class ScheduleHorizontalDaysHeaderViewItemsControl { }
+    public class ScheduleHorizontalRectangleSel { }
+    public class ScheduleHorizontalTimeLineHourControl { }
+    public class ScheduleHorizontalTimeLineItemsControl { }
+    public class ScheduleHorizontalTimeSlotControl { }
+    public class ScheduleHorizontalTimeSlotItemsControl { }
+    public class ScheduleHorizontalView { }
+    public class ScheduleMonthAppointmentLayoutItemsControl { }
+    public class ScheduleMonthAppointmentLayoutPanel { }
+    public class ScheduleMonthAppointmentViewControl { }
+    public class ScheduleMonthDateContentControl { }
+    public class ScheduleMonthView { }
+    public class ScheduleMonthViewHeaderControl { }
+    public class ScheduleMonthViewHeaderItemsControl { }
+    public class ScheduleMonthViewItemsControl { }
+    public class ScheduleMonthViewSideContentControl { }
+    public class ScheduleMonthViewSideItemsControl { }
+    public class ScheduleRectangleBorder { }
+    public class ScheduleRectangleBorderExt { }
+    public class ScheduleRecurrenceConfirmationWindow { }
+    public class ScheduleRecurrenceIsCheckedConverter { }
+    public class ScheduleReminderControl { }
+    public class ScheduleReminderEventArgs { }
+    public class ScheduleReminderWrapper { }
+    public class ScheduleTimeLineHourControl { }
+    public class ScheduleTimeLineItemsControl { }
+    public class ScheduleTimeSlotControl { }
+    public class ScheduleTimeSlotItemsControl { }
+    public class SelectedIndexToVisibilityConverter { }
+    public class UniformStackPanel { }
+    public class UniformTimeSlotPanel { }
+    public class ScheduleDaysHeaderViewLayoutPanel { }
+    public class ScheduleMonthViewHeaderItemsLayoutPanel { }
+    public class ScheduleMonthViewSideItemsLayoutPanel { }
+    public class ScheduleSideTextBlock { }
+    public class ScheduleAppointmentNavigatorControl { }
+    public class ScheduleCrosslineControl { }
+    public class ScheduleToggleButton { }
+    public class ScheduleHorizontalRectangleBorderExt { }
+    public class ScheduleHorizontalRectangleBorder { }
+    public class ColorButton { }
+    public class GoToDateWindow { }
+}
